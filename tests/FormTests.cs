@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using System.Windows.Forms;
-using NorraRo;
 using Xunit;
 
 // The plane counter is static: tests run one at a time so that each can read it before and after.

@@ -1,4 +1,3 @@
-using NorraRo;
 using Xunit;
 
 namespace NorraRo.Tests
