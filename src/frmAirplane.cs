@@ -25,11 +25,13 @@ namespace NorraRo
                     if (cmbxTypeOfPlane.SelectedItem.ToString() == "Passenger")
                     {
                         planeList[0] = new PassengerPlane();
+                        i = 0;
                     }
                     else
                     if (cmbxTypeOfPlane.SelectedItem.ToString() == "Fighter")
                     {
                         planeList[1] = new JetFighter();
+                        i = 1;
                     }
                     try
                     {
@@ -196,7 +198,7 @@ namespace NorraRo
 
         private void btnCreatePlane_Click_1(object sender, EventArgs e ){
             //Shows the total number of created planes
-            lblncreated.Text = planeList[i].ncreated.ToString();
+            lblncreated.Text = Airplane.GetNumberOfAirplanesCreated().ToString();
         }//create another plane
 
         private void btnExit_Click_1(object sender, EventArgs e)
@@ -242,11 +244,12 @@ namespace NorraRo
             lblRateofTurnIncrementOut.Text = "";
 
             //resets the number of planes created
-            planeList[i].ncreated = 1;
+            if (planeList[i] != null) planeList[i].ncreated = 1;
         }//clear
 
         private void btnMove_Click_1(object sender, EventArgs e)
         {
+            if (planeList[i] == null) { MessageBox.Show("That Plane still needs to TakeOff"); return; }
             if (i == 0) 
             {
                 //shows the previous position for each plane
@@ -269,6 +272,7 @@ namespace NorraRo
 
         private void btnTurnLeft_Click_1(object sender, EventArgs e)
         {
+            if (planeList[i] == null) { MessageBox.Show("That Plane still needs to TakeOff"); return; }
             planeList[i].TurnLeft();
            
             //the new direction will be shown in the label, but not the new position
@@ -277,6 +281,7 @@ namespace NorraRo
 
         private void btnTurnRight_Click_1(object sender, EventArgs e)
         {
+            if (planeList[i] == null) { MessageBox.Show("That Plane still needs to TakeOff"); return; }
             planeList[i].TurnRight();
            
             lblplaneHeading.Text = planeList[i].PlanePosition.vdirection.ToString();
@@ -284,12 +289,14 @@ namespace NorraRo
 
         private void btnAccelerate_Click_1(object sender, EventArgs e)
         {
+            if (planeList[i] == null) { MessageBox.Show("That Plane still needs to TakeOff"); return; }
             planeList[i].Accelerate();
             lblcurrentspeed.Text = planeList[i].PlanePosition.vspeed.ToString();
         }//accelerate
 
         private void btnDecelerate_Click_1(object sender, EventArgs e)
         {
+            if (planeList[i] == null) { MessageBox.Show("That Plane still needs to TakeOff"); return; }
             planeList[i].Decelerate();
             lblcurrentspeed.Text = planeList[i].PlanePosition.vspeed.ToString();
         }//Decelerate

@@ -38,6 +38,28 @@ namespace NorraRo.Tests
             Find<Button>(name).PerformClick();
         }
 
+        private void Hover()
+        {
+            typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(Find<GroupBox>("grpbxControlTower"), new object[] { EventArgs.Empty });
+        }
+
+        //Clicks a button and closes the message boxes it shows; returns how many it closed
+        private int ClickPastMessages(string name)
+        {
+            int closed = 0;
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms)
+                    if (open != form) { open.Close(); closed++; break; }
+            };
+            timer.Start();
+            Click(name);
+            timer.Dispose();
+            return closed;
+        }
+
         private void TakeOff(string type, string name, string x, string y)
         {
             Find<ComboBox>("cmbxTypeOfPlane").SelectedItem = type;
@@ -73,11 +95,22 @@ namespace NorraRo.Tests
             Assert.Equal("10,20", Text("lblJetCurrentPositionOut"));
             Assert.Equal("75", Text("lblcurrentspeed"));
             Assert.Equal((before + 2).ToString(), Text("lblncreated"));
+
+            //a hover on the Control Tower between picking the type and taking off does not redirect the takeoff
+            Find<ComboBox>("cmbxTypeOfPlane").SelectedItem = "Passenger";
+            Find<ComboBox>("cmbxInformation").SelectedItem = "Fighter";
+            Hover();
+            TakeOff("Passenger", "Norra 2", "30", "40");
+            Assert.Equal("Norra 2", Text("lblPassengerPlaneNameOut"));
+            Assert.Equal("Viper", Text("lblJetNameOut"));
+            Assert.Equal("10,20", Text("lblJetCurrentPositionOut"));
         }
 
         [Fact]
         public void TurnButtonsChangeTheHeadingByEachPlanesIncrement()
         {
+            Assert.Equal(1, ClickPastMessages("btnTurnLeft"));
+            Assert.Equal(1, ClickPastMessages("btnTurnRight"));
             TakeOff("Passenger", "Norra 1", "100", "200");
             Click("btnTurnLeft");
             Assert.Equal("1", Text("lblplaneHeading"));
@@ -92,6 +125,8 @@ namespace NorraRo.Tests
         [Fact]
         public void AccelerateAndDecelerateChangeTheSpeed()
         {
+            Assert.Equal(1, ClickPastMessages("btnAccelerate"));
+            Assert.Equal(1, ClickPastMessages("btnDecelerate"));
             TakeOff("Passenger", "Norra 1", "100", "200");
             Click("btnAccelerate");
             Assert.Equal("60", Text("lblcurrentspeed"));
@@ -106,6 +141,7 @@ namespace NorraRo.Tests
         [Fact]
         public void MoveShiftsCurrentToPreviousPosition()
         {
+            Assert.Equal(1, ClickPastMessages("btnMove"));
             TakeOff("Passenger", "Norra 1", "100", "200");
             Click("btnMove");
             Assert.Equal("100,200", Text("lblPassengerPreviousPositionOut"));
@@ -148,8 +184,7 @@ namespace NorraRo.Tests
             //picking in the dropdown switches only while no Type of Plane is picked
             tower.SelectedItem = "Passenger";
             Assert.Equal("75", Text("lblcurrentspeed"));
-            typeof(Control).GetMethod("OnMouseHover", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(Find<GroupBox>("grpbxControlTower"), new object[] { EventArgs.Empty });
+            Hover();
             Assert.Equal("50", Text("lblcurrentspeed"));
 
             Find<ComboBox>("cmbxTypeOfPlane").SelectedItem = null;
@@ -162,6 +197,9 @@ namespace NorraRo.Tests
         [Fact]
         public void CreateAnotherPlaneShowsTheNumberCreated()
         {
+            Click("btnCreatePlane");
+            Assert.Equal(Airplane.GetNumberOfAirplanesCreated().ToString(), Text("lblncreated"));
+
             TakeOff("Passenger", "Norra 1", "100", "200");
             Find<Label>("lblncreated").Text = "";
             Click("btnCreatePlane");
@@ -171,6 +209,7 @@ namespace NorraRo.Tests
         [Fact]
         public void ClearEmptiesTheWindowAndResetsTheCount()
         {
+            Click("btnClear"); //before any takeoff, too
             TakeOff("Passenger", "Norra 1", "100", "200");
             Click("btnClear");
             Assert.False(Find<Label>("lblPassengerPlaneNameOut").Visible);
@@ -187,6 +226,8 @@ namespace NorraRo.Tests
         {
             Click("btnExit");
             Assert.False(form.Visible);
+            //takes the quit message that Exit posts, so that later tests' message boxes still wait
+            Application.DoEvents();
         }
     }
 }
