@@ -43,13 +43,10 @@ namespace NorraRo
                         {
                         if (i == 0)
                         {
-                            temppname = txtpname.Text;
                             lblPassengerPlaneNameOut.Text = temppname;
                             //Stores the x and y coordinates of the plane
-                            temppname = txtxcoord.Text;
-                            planeList[i].PlanePosition.xcoord = int.Parse(temppname);
-                            temppname = txtycoord.Text;
-                            planeList[i].PlanePosition.ycoord = int.Parse(temppname);
+                            planeList[i].PlanePosition.xcoord = int.Parse(txtxcoord.Text);
+                            planeList[i].PlanePosition.ycoord = int.Parse(txtycoord.Text);
                             //Heading of vdirection
                             planeList[i].PlanePosition.vdirection = 0;
                             //shows the users selection
@@ -71,13 +68,10 @@ namespace NorraRo
                         else
                         if (i == 1)
                         {
-                            temppname = txtpname.Text;
                             lblJetNameOut.Text = temppname;
                             //Stores the x and y coordinates of the plane
-                            temppname = txtxcoord.Text;
-                            planeList[i].PlanePosition.xcoord = int.Parse(temppname);
-                            temppname = txtycoord.Text;
-                            planeList[i].PlanePosition.ycoord = int.Parse(temppname);
+                            planeList[i].PlanePosition.xcoord = int.Parse(txtxcoord.Text);
+                            planeList[i].PlanePosition.ycoord = int.Parse(txtycoord.Text);
                             //Heading of vdirection
                             planeList[i].PlanePosition.vdirection = 0;
                             lblJetCurrentPositionOut.Text =
