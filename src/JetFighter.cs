@@ -65,9 +65,9 @@ namespace NorraRo
             {
                 PlanePosition.vspeed += 100;
 
-                if (PlanePosition.vspeed >= 2000)
+                if (PlanePosition.vspeed >= PlanePosition.mspeed)
                 {
-                    PlanePosition.vspeed = 2000;
+                    PlanePosition.vspeed = PlanePosition.mspeed;
                 }
             }
         }
